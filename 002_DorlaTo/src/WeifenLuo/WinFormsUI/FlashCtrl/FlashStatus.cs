@@ -1,0 +1,13 @@
+namespace WeifenLuo.WinFormsUI.FlashCtrl
+{
+    /// <summary>
+    /// Playback states for the Flash control; Default is the fallback.
+    /// </summary>
+    public enum FlashStatus
+    {
+        Play,
+        Pause,
+        Stop,
+        Default
+    }
+}

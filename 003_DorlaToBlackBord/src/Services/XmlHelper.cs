@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+using Teacher.DorlaTo.Define;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+using DorlaTo.BlackBord.Properties;
+
+namespace DorlaTo.BlackBord.Services
+{
+    /// <summary>
+    /// Declares no members, so it adds no behavior.
+    /// </summary>
+    class XmlHelper
+    {
+    }
+}
