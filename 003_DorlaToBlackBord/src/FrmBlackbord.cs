@@ -2036,7 +2036,7 @@ namespace DorlaTo.BlackBord
         /// directory has no "bin\", LastIndexOf returns −1 and Substring throws while the form is
         /// being constructed.
         /// </summary>
-        private string appRoot = AppDomain.CurrentDomain.BaseDirectory.Substring(0, AppDomain.CurrentDomain.BaseDirectory.LastIndexOf("bin\\"));
+        private string appRoot = AppDomain.CurrentDomain.BaseDirectory.Substring(0, AppDomain.CurrentDomain.BaseDirectory.LastIndexOf("bin" + Path.DirectorySeparatorChar));
 
         #region 消除闪烁
         protected override CreateParams CreateParams

@@ -118,7 +118,7 @@ namespace DorlaTo.BlackBord
         /// gives "C:\app\". Without "bin\" in the path, LastIndexOf returns -1 and Substring throws
         /// while the form is being constructed.
         /// </summary>
-        private string appRoot = AppDomain.CurrentDomain.BaseDirectory.Substring(0, AppDomain.CurrentDomain.BaseDirectory.LastIndexOf("bin\\"));
+        private string appRoot = AppDomain.CurrentDomain.BaseDirectory.Substring(0, AppDomain.CurrentDomain.BaseDirectory.LastIndexOf("bin" + Path.DirectorySeparatorChar));
 
         public FrmBlackbordOld()
         {

@@ -18,7 +18,7 @@ namespace DorlaTo.BlackBord
             this.canvas = canva;
             // This expects the base directory to contain "bin\\". Otherwise LastIndexOf returns -1
             // and Substring throws, which fails the constructor.
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Substring(0, AppDomain.CurrentDomain.BaseDirectory.LastIndexOf("bin\\")), "img", "teach", "paint", "1111111.cur");
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Substring(0, AppDomain.CurrentDomain.BaseDirectory.LastIndexOf("bin" + Path.DirectorySeparatorChar)), "img", "teach", "paint", "1111111.cur");
             eraserCurosr = new Cursor(path);
         }
         #endregion
@@ -555,7 +555,7 @@ namespace DorlaTo.BlackBord
         /// transparent. A non-null image is drawn at 0,0 at its own size, so any area it does not
         /// cover stays white.
         /// </summary>
-        public void Refresh(Bitmap img)
+        public void Refresh(Bitmap img = null)
         {
             // The buffer is disposed first so that CreateMemGraphics really allocates a new one at
             // the current canvas size.

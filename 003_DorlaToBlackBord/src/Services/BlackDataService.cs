@@ -5,7 +5,6 @@ using System.Xml;
 using System.Windows.Forms;
 using System.Drawing;
 using log4net;
-using DorlaTo.BlackBord.Control;
 namespace DorlaTo.BlackBord.Services
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using Teacher.DorlaTo.Define;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using DorlaTo.BlackBord.Properties;

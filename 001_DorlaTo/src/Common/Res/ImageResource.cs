@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
-using DorlaTo.Common.Data;
 
 namespace DorlaTo.Common.Res
 {
@@ -18,7 +17,7 @@ namespace DorlaTo.Common.Res
         {
             var imgRoot =
                 System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "img",
-                                       img);
+                                       img.Replace('\\', Path.DirectorySeparatorChar));
 
             // When DesignMode is set, the run-time path is replaced by a fixed source folder, so
             // the designer can show pictures without an installed image folder. The relative part
@@ -58,7 +57,7 @@ namespace DorlaTo.Common.Res
                 // returned.
                 if (!File.Exists(fileName))
                 {
-                    fileName = fileName.Replace("bin\\", "");
+                    fileName = fileName.Replace("bin" + Path.DirectorySeparatorChar, "");
                 }
                 // Image.FromFile keeps the file open until the image is disposed. The pixels are
                 // copied into a separate bitmap below so the source can be released at once and
