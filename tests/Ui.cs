@@ -3,8 +3,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace DorlaTo.Tests
 {
     /// <summary>
@@ -37,6 +35,58 @@ namespace DorlaTo.Tests
             return m.Invoke(obj, args);
         }
 
+        /// <summary>
+        /// Starts the board as Program.Main does for the user id, with that user's folder emptied
+        /// and the data service made anew for it.
+        /// </summary>
+        public static DorlaTo.BlackBord.FrmBlackbord StartBoard(string user)
+        {
+            UseBinAsBase();
+            string dir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BlackBord", user);
+            if (System.IO.Directory.Exists(dir)) System.IO.Directory.Delete(dir, true);
+            return Restart(user);
+        }
+
+        /// <summary>
+        /// Starts the board again for the user, keeping the user's saved boards.
+        /// </summary>
+        public static DorlaTo.BlackBord.FrmBlackbord Restart(string user)
+        {
+            foreach (var t in answers) t.Stop();
+            answers.Clear();
+            DorlaTo.BlackBord.Services.BlackDataService.usetid = user;
+            typeof(DorlaTo.BlackBord.Services.BlackDataService).GetField("_Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            var frm = new DorlaTo.BlackBord.FrmBlackbord();
+            frm.Show();
+            Pump();
+            return frm;
+        }
+
+        /// <summary>
+        /// Waits for a page slide to end.
+        /// </summary>
+        public static void WaitSlide(Form frm)
+        {
+            var timer = Get<Timer>(frm, "_MyTimerBlackbord");
+            for (int i = 0; i < 500 && timer.Enabled; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(2);
+            }
+        }
+
+        /// <summary>
+        /// Presses the left button at the first point, drags through the others and releases.
+        /// </summary>
+        public static void Drag(Control panel, params System.Drawing.Point[] points)
+        {
+            Call(panel, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, points[0].X, points[0].Y, 0));
+            foreach (var p in points) Call(panel, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, p.X, p.Y, 0));
+            var last = points[points.Length - 1];
+            Call(panel, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, last.X, last.Y, 0));
+            Pump();
+        }
+
         public static void Pump()
         {
             for (int i = 0; i < 20; i++) Application.DoEvents();
@@ -46,12 +96,17 @@ namespace DorlaTo.Tests
         /// Closes the next modal dialog of type T with the result, after letting answer see it
         /// (to type a name, say). Returns a function that gives the texts the dialog showed.
         /// </summary>
+        private static readonly System.Collections.Generic.List<Timer> answers = new System.Collections.Generic.List<Timer>();
+
         public static Func<string> Answer<T>(DialogResult result, Action<T> answer = null) where T : Form
         {
             string seen = null;
+            int ticks = 0;
             var timer = new Timer { Interval = 50 };
+            answers.Add(timer);
             timer.Tick += (s, e) =>
             {
+                if (++ticks > 200) timer.Stop();
                 foreach (Form f in Application.OpenForms)
                 {
                     if (f is T && f.Visible)
@@ -66,6 +121,16 @@ namespace DorlaTo.Tests
             };
             timer.Start();
             return () => seen;
+        }
+
+        /// <summary>
+        /// Closes the board, answering No (discard) if it asks to save.
+        /// </summary>
+        public static void CloseDiscarding(Form frm)
+        {
+            Answer<DorlaTo.BlackBord.views.MessageBoxForBb>(DialogResult.No);
+            frm.Close();
+            Pump();
         }
 
         public static string Texts(Control c)

@@ -1020,17 +1020,17 @@ namespace DorlaTo.BlackBord
         {
             // Resolves to <appRoot>\tool\mathtool\<exe>, where the exe name is one of LiangJiaoQi,
             // SanJiaoBan or ZhiChi.
-            string filename = Path.Combine(GetToolDir, string.Format(@"mathtool\{0}", LiangJiaoQi));
+            string filename = Path.Combine(GetToolDir, Path.Combine("mathtool", LiangJiaoQi));
             this.SartApp(filename);
         }
         private void _frmTool_SanJiaoBanEvent(object sender, EventArgs e)
         {
-            string filename = Path.Combine(GetToolDir, string.Format(@"mathtool\{0}", SanJiaoBan));
+            string filename = Path.Combine(GetToolDir, Path.Combine("mathtool", SanJiaoBan));
             this.SartApp(filename);
         }
         private void _frmTool_RuleEvent(object sender, EventArgs e)
         {
-            string filename = Path.Combine(GetToolDir, string.Format(@"mathtool\{0}", ZhiChi));
+            string filename = Path.Combine(GetToolDir, Path.Combine("mathtool", ZhiChi));
             this.SartApp(filename);
         }
         #endregion

@@ -18,8 +18,8 @@ namespace DorlaTo.BlackBord.Services
         public static string usetid;
         private static object _lockobj = new object(); 
 
-        private string Path= AppDomain.CurrentDomain.BaseDirectory+ @"BlackBord\DataBlackBord.xml";
-        private string dicpath = AppDomain.CurrentDomain.BaseDirectory + @"BlackBord\";
+        private string Path= AppDomain.CurrentDomain.BaseDirectory+ System.IO.Path.Combine("BlackBord", "DataBlackBord.xml");
+        private string dicpath = AppDomain.CurrentDomain.BaseDirectory + "BlackBord" + System.IO.Path.DirectorySeparatorChar;
         private int fileNum = 0;
         private List<string> FileLoaclList=new List<string>();
         /// <summary>
@@ -29,7 +29,7 @@ namespace DorlaTo.BlackBord.Services
         /// </summary>
         private BlackDataService()
         {
-            dicpath = dicpath + usetid + "\\";
+            dicpath = dicpath + usetid + System.IO.Path.DirectorySeparatorChar;
         }
        public static BlackDataService Instance
        {
@@ -166,13 +166,13 @@ namespace DorlaTo.BlackBord.Services
                string month = Convert.ToDateTime(model._SaveDate).Month.ToString();
                if (!Directory.Exists(dicpath))
                    Directory.CreateDirectory(dicpath);
-               if (!Directory.Exists(dicpath + year + "\\"))
-                   Directory.CreateDirectory(dicpath + year + "\\");
-               if (!Directory.Exists(dicpath + year + "\\" + month + "\\"))
-                   Directory.CreateDirectory(dicpath + year + "\\" + month + "\\");
+               if (!Directory.Exists(dicpath + year + System.IO.Path.DirectorySeparatorChar))
+                   Directory.CreateDirectory(dicpath + year + System.IO.Path.DirectorySeparatorChar);
+               if (!Directory.Exists(dicpath + year + System.IO.Path.DirectorySeparatorChar + month + System.IO.Path.DirectorySeparatorChar))
+                   Directory.CreateDirectory(dicpath + year + System.IO.Path.DirectorySeparatorChar + month + System.IO.Path.DirectorySeparatorChar);
                // Path is shared instance state, and each save, update, delete or rename overwrites
                // it. Concurrent calls on the singleton can therefore step on each other.
-               Path = dicpath + year + "\\" + month + "\\";
+               Path = dicpath + year + System.IO.Path.DirectorySeparatorChar + month + System.IO.Path.DirectorySeparatorChar;
                // When a file for this day already exists, the session is appended as a new black
                // element. No check is made for an existing element with the same ID.
                if (File.Exists(Path + model._SaveDate + "DataBlackBord.xml"))
@@ -272,7 +272,7 @@ namespace DorlaTo.BlackBord.Services
                string month = Convert.ToDateTime(model._SaveDate).Month.ToString();
                // Unlike SaveBlackData, this method creates no folders. It only rewrites a day file
                // that already exists, and returns false otherwise.
-               Path = dicpath + "\\" + year + "\\" + month + "\\";
+               Path = dicpath + System.IO.Path.DirectorySeparatorChar + year + System.IO.Path.DirectorySeparatorChar + month + System.IO.Path.DirectorySeparatorChar;
                if (File.Exists(Path + model._SaveDate + "DataBlackBord.xml"))
                {
                    XmlDocument xml = new XmlDocument();
@@ -328,7 +328,7 @@ namespace DorlaTo.BlackBord.Services
            {
                string year = Convert.ToDateTime(model._SaveDate).ToString("yyyy");
                string month = Convert.ToDateTime(model._SaveDate).Month.ToString();
-               Path = dicpath+"\\" + year + "\\" + month + "\\";
+               Path = dicpath+System.IO.Path.DirectorySeparatorChar + year + System.IO.Path.DirectorySeparatorChar + month + System.IO.Path.DirectorySeparatorChar;
                if (File.Exists(Path + model._SaveDate + "DataBlackBord.xml"))
                {
                    XmlDocument xml = new XmlDocument();
@@ -353,7 +353,7 @@ namespace DorlaTo.BlackBord.Services
            {
                string year = Convert.ToDateTime(model._SaveDate).ToString("yyyy");
                string month = Convert.ToDateTime(model._SaveDate).Month.ToString();
-               Path = dicpath+"\\" + year + "\\" + month + "\\";
+               Path = dicpath+System.IO.Path.DirectorySeparatorChar + year + System.IO.Path.DirectorySeparatorChar + month + System.IO.Path.DirectorySeparatorChar;
                if (File.Exists(Path + model._SaveDate + "DataBlackBord.xml"))
                {
                    XmlDocument xml = new XmlDocument();
