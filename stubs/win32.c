@@ -9,6 +9,7 @@
  * posting to another window) answers as Windows does on success and does nothing.
  */
 #include <stdlib.h>
+#include <X11/Xlib.h>
 
 typedef void *HANDLE;
 
@@ -43,6 +44,28 @@ long SendMessage(HANDLE hwnd, int msg, long wparam, long lparam) { return 0; }
 int PostMessage(HANDLE hwnd, unsigned msg, HANDLE wparam, HANDLE lparam) { return 1; }
 int SetProcessWorkingSetSize(HANDLE process, long min, long max) { return 1; }
 int PrintWindow(HANDLE hwnd, HANDLE hdc, unsigned flags) { return 1; }
+
+/* Under Mono a window handle is its X window; its rectangle comes from the X server. */
+typedef struct { int left, top, right, bottom; } RECT;
+static Display *display;
+static int ignore_error(Display *d, XErrorEvent *e) { return 0; }
+
+int GetWindowRect(HANDLE hwnd, RECT *rect)
+{
+    Window root, child;
+    int x, y;
+    unsigned w, h, border, depth;
+    if (!display && (display = XOpenDisplay(NULL)) != NULL) XSetErrorHandler(ignore_error);
+    if (!display || !hwnd
+        || !XGetGeometry(display, (Window)hwnd, &root, &x, &y, &w, &h, &border, &depth)
+        || !XTranslateCoordinates(display, (Window)hwnd, root, 0, 0, &x, &y, &child))
+        return 0;
+    rect->left = x;
+    rect->top = y;
+    rect->right = x + (int)w;
+    rect->bottom = y + (int)h;
+    return 1;
+}
 
 /* A memory DC is the graphics of a 1x1 bitmap of its own, so that Graphics.FromHdc accepts it. */
 HANDLE CreateCompatibleDC(HANDLE hdc)

@@ -25,14 +25,20 @@ namespace DorlaTo.Tests
 
         public static T Get<T>(object obj, string name)
         {
-            var f = obj.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            return (T)f.GetValue(obj);
+            for (Type t = obj.GetType(); ; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(obj);
+            }
         }
 
         public static object Call(object obj, string name, params object[] args)
         {
-            var m = obj.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            return m.Invoke(obj, args);
+            for (Type t = obj.GetType(); ; t = t.BaseType)
+            {
+                var m = t.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (m != null) return m.Invoke(obj, args);
+            }
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace ScreenRecordSdk
             try
             {
                 // The installer is expected under bin\ref beside the application base directory.
-                string link = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, @"bin\ref\Xvid MPEG-4 codec.exe");
+                string link = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "bin", "ref", "Xvid MPEG-4 codec.exe");
                 ProcessStartInfo psi = new ProcessStartInfo(link);
 
                 Process pro = new Process();

@@ -176,8 +176,8 @@ namespace DorlaTo.Teach.JiHeZuoTu
             // Fallback path under the startup directory: thumbnail\yyyy\yyyy-MM\yyyy-MM-dd\ plus a
             // timestamp to ten-thousandths of a second and ".png". The folders are created first
             // so the screenshot can be written.
-            string filename = System.IO.Path.Combine(Application.StartupPath, "thumbnail" + @"\" + GetTimeDirs()
-                    + @"\" + string.Format("{0:yyyy-MM-dd-HH-mm-ss-ffff}", DateTime.Now) + ".png");
+            string filename = System.IO.Path.Combine(Application.StartupPath, "thumbnail" + System.IO.Path.DirectorySeparatorChar + GetTimeDirs()
+                    + System.IO.Path.DirectorySeparatorChar + string.Format("{0:yyyy-MM-dd-HH-mm-ss-ffff}", DateTime.Now) + ".png");
             string directory = System.IO.Path.GetDirectoryName(filename);
             FileHelper.CreateDirectoy(directory);
 
@@ -188,8 +188,8 @@ namespace DorlaTo.Teach.JiHeZuoTu
         {
             string dirs;
             dirs = DateTime.Now.ToString("yyyy");
-            dirs += @"\" + DateTime.Now.ToString("yyyy-MM");
-            dirs += @"\" + DateTime.Now.ToString("yyyy-MM-dd");
+            dirs += System.IO.Path.DirectorySeparatorChar + DateTime.Now.ToString("yyyy-MM");
+            dirs += System.IO.Path.DirectorySeparatorChar + DateTime.Now.ToString("yyyy-MM-dd");
 
             return dirs;
         }

@@ -75,7 +75,7 @@ namespace DorlaTo.Common.Controls
         /// 60 and the form is centered above the owner. Example: owner at screen (100,500) with
         /// width 109 gives X = 100 + 24 = 124 and Y = 500 - Height.
         /// </summary>
-        private void AdjustLocation()
+        public void AdjustLocation()
         {
 
             Control ctlOwner = OwnerControl;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DorlaTo.Common.Controls.TrunPage;
 using DorlaTo.Common.Controls.CustomButton;
 using DorlaTo.Common.Res;
 
@@ -49,7 +48,7 @@ namespace DorlaTo.Common.Controls
         private void InitializeComponent()
         {
             this.pageNumLab = new System.Windows.Forms.Label();
-            this.listBtn = new DorlaTo.Common.Controls.TrunPage.ImageButton();
+            this.listBtn = new DorlaTo.Common.Controls.CustomButton.ImageButton();
             this.nextPageBtn = new DorlaTo.Common.Controls.CustomButton.ButtonEx();
             this.prePageBtn = new DorlaTo.Common.Controls.CustomButton.ButtonEx();
             this.SuspendLayout();
