@@ -10,6 +10,7 @@ using DorlaTo.BlackBord.controls;
 using DorlaTo.BlackBord.Services;
 using DorlaTo.BlackBord.views;
 using DorlaTo.Common.Controls;
+using DorlaTo.Common.Controls.CustomCombox;
 using Xunit;
 
 namespace DorlaTo.Tests
@@ -117,6 +118,12 @@ namespace DorlaTo.Tests
                 Assert.Equal(1, Boards("list").Count);
                 Assert.Equal("新建板书一 (1/1)", Title(frm));
                 Assert.Single(list.pnlcontet.Controls);
+
+                // The list closes when it loses activation.
+                var args = new object[] { Message.Create(list.Handle, 0x0086, IntPtr.Zero, IntPtr.Zero) };
+                typeof(FrmPop).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, args);
+                Assert.Null(Ui.Get<FrmBordList>(frm, "_frmBordList"));
+                Assert.True(list.IsDisposed);
                 frm.Close();
             }
         }

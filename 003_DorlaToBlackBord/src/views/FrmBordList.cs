@@ -54,6 +54,15 @@ namespace DorlaTo.BlackBord.views
         }
 
         /// <summary>
+        /// The list takes the focus when shown, so that it deactivates when the user turns away.
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            Activate();
+        }
+
+        /// <summary>
         /// Places the list with its right edge on the right of OwnerBtnclick and its bottom on the
         /// top of it.
         /// </summary>
