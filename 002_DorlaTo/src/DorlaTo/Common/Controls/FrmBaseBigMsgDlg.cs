@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using DorlaTo.Common.WindowsSdk;
 
 namespace DorlaTo.Common.Controls
 {
@@ -11,14 +11,19 @@ namespace DorlaTo.Common.Controls
     /// </summary>
     public class FrmBaseBigMsgDlg : Form
     {
-        public const int WM_SYSCOMMAND = 0x0112;
-        public const int SC_MOVE = 0xF010;
-        public const int HTCAPTION = 0x0002;
+        public const int WM_SYSCOMMAND = (int)WinApi.WM_SYSCOMMAND;
+        public const int SC_MOVE = WinApi.SC_MOVE;
+        public const int HTCAPTION = WinApi.HTCAPTION;
 
-        [DllImport("user32.dll")]
-        public static extern bool ReleaseCapture();
-        [DllImport("user32.dll")]
-        public static extern bool SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam);
+        public static bool ReleaseCapture()
+        {
+            return WinApi.ReleaseCapture();
+        }
+
+        public static bool SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam)
+        {
+            return WinApi.SendMessage(hwnd, wMsg, wParam, lParam) != IntPtr.Zero;
+        }
 
         public FrmBaseBigMsgDlg()
         {

@@ -14,11 +14,6 @@ namespace DorlaTo.Common.Controls.CustomButton
         private Image _normalImage, _hoverImage, _downImage, _selectedImage, _disenabledImage;
         private bool _selected, _hover, _down;
 
-        public PictureButton()
-        {
-            DialogResult = DialogResult.None;
-        }
-
         public DialogResult DialogResult { get; set; }
         public bool Mode { get; set; }
 
