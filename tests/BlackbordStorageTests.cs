@@ -67,6 +67,15 @@ namespace DorlaTo.Tests
                 Ui.Call(frm, "_frmTool_SaveEvent", null, EventArgs.Empty);
                 Assert.Equal(1, Boards("store").Count);
                 Assert.Equal(2, Boards("store")[0].SelectNodes("page[@index='1']/Shape").Count);
+
+                // A stroke drawn on a page reached again by turning back is a change and is saved.
+                Ui.Call(frm, "pictureButtonEx5_Click", null, EventArgs.Empty);
+                Ui.WaitSlide(frm);
+                Ui.Drag(Page(frm), new Point(50, 50), new Point(60, 60));
+                Ui.Call(frm, "ShapeStatue");
+                Assert.True(Ui.Get<BlackBordModel>(frm, "_currenModel").IsChange);
+                Ui.Call(frm, "_frmTool_SaveEvent", null, EventArgs.Empty);
+                Assert.Equal(2, Boards("store")[0].SelectNodes("page[@index='0']/Shape").Count);
                 frm.Close();
             }
             using (var frm = Ui.Restart("store"))

@@ -1871,6 +1871,7 @@ namespace DorlaTo.BlackBord
                 {
                     oldPanle.DrawObj.ListShape.Add(p);
                 }
+                _dicbordPageList[_currentPageIndex] = oldPanle.DrawObj.ListShape;
             }
             _temppanle = oldPanle;
             // tempy is where the tick handler moves from. On the first tick the page jumps from
