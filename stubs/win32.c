@@ -5,11 +5,14 @@
  *
  * Under Mono an HDC handed out by Graphics.GetHdc() is a libgdiplus graphics and a HBITMAP from
  * Bitmap.GetHbitmap() is a libgdiplus bitmap, so the drawing calls do their real work through
- * libgdiplus. What only Windows can do (moving a window by SC_MOVE, PrintWindow of a window,
- * posting to another window) answers as Windows does on success and does nothing.
+ * libgdiplus. Under Mono a window handle is its X window, so the window calls (GetWindowRect,
+ * PrintWindow, the SC_MOVE loop of SendMessage) work through the X server. Posting to another
+ * window cannot be done here: it answers as Windows does on success and does nothing.
  */
 #include <stdlib.h>
+#include <unistd.h>
 #include <X11/Xlib.h>
+#include <X11/Xutil.h>
 
 typedef void *HANDLE;
 
@@ -24,6 +27,7 @@ int GdipSetImageAttributesColorKeys(void *ia, int adjustType, int enable, unsign
 int GdipDisposeImageAttributes(void *ia);
 int GdipDrawImageRectRectI(void *graphics, void *image, int dx, int dy, int dw, int dh, int sx, int sy,
                            int sw, int sh, int unit, void *ia, void *callback, void *data);
+int GdipDrawImageRectI(void *graphics, void *image, int x, int y, int width, int height);
 
 /* Memory DCs made by CreateCompatibleDC and the bitmap selected into each. */
 #define MAX_DC 64
@@ -40,23 +44,94 @@ static int find_dc(HANDLE dc)
 }
 
 int ReleaseCapture(void) { return 1; }
-long SendMessage(HANDLE hwnd, int msg, long wparam, long lparam) { return 0; }
 int PostMessage(HANDLE hwnd, unsigned msg, HANDLE wparam, HANDLE lparam) { return 1; }
 int SetProcessWorkingSetSize(HANDLE process, long min, long max) { return 1; }
-int PrintWindow(HANDLE hwnd, HANDLE hdc, unsigned flags) { return 1; }
 
-/* Under Mono a window handle is its X window; its rectangle comes from the X server. */
 typedef struct { int left, top, right, bottom; } RECT;
 static Display *display;
 static int ignore_error(Display *d, XErrorEvent *e) { return 0; }
 
+static Display *open_display(void)
+{
+    if (!display && (display = XOpenDisplay(NULL)) != NULL) XSetErrorHandler(ignore_error);
+    return display;
+}
+
+/* WM_SYSCOMMAND with SC_MOVE runs the move loop that Windows runs: the window's top level follows
+   the pointer while the left button is down. Other messages answer 0. */
+long SendMessage(HANDLE hwnd, int msg, long wparam, long lparam)
+{
+    Window root, parent, *children, top = (Window)hwnd, child;
+    unsigned n, mask;
+    int px, py, x, y, wx, wy, atom_format;
+    Atom wm_state, atom_type;
+    unsigned long items, after;
+    unsigned char *prop;
+    if (msg != 0x0112 || (wparam & 0xFFF0) != 0xF010 || !hwnd || !open_display()) return 0;
+    wm_state = XInternAtom(display, "WM_STATE", False);
+    for (;;) {
+        prop = NULL;
+        XGetWindowProperty(display, top, wm_state, 0, 0, False, AnyPropertyType, &atom_type,
+                           &atom_format, &items, &after, &prop);
+        if (prop) XFree(prop);
+        if (atom_type != None || !XQueryTree(display, top, &root, &parent, &children, &n)) break;
+        if (children) XFree(children);
+        if (parent == root) break;
+        top = parent;
+    }
+    root = DefaultRootWindow(display);
+    if (!XTranslateCoordinates(display, top, root, 0, 0, &wx, &wy, &child)
+        || !XQueryPointer(display, root, &parent, &child, &px, &py, &x, &y, &mask))
+        return 0;
+    while (XQueryPointer(display, root, &parent, &child, &x, &y, &x, &y, &mask) && (mask & Button1Mask)) {
+        XMoveWindow(display, top, wx + x - px, wy + y - py);
+        XFlush(display);
+        usleep(10000);
+    }
+    return 0;
+}
+
+/* Copies the part of the window that lies on the screen into the DC (a libgdiplus graphics, released
+   for the draw and taken again after it, as in TransparentBlt). */
+int PrintWindow(HANDLE hwnd, HANDLE hdc, unsigned flags)
+{
+    Window root, child;
+    int x, y, sx, sy, status;
+    unsigned w, h, border, depth;
+    void *bitmap = NULL, *dc = NULL;
+    if (!hwnd || !hdc || !open_display()
+        || !XGetGeometry(display, (Window)hwnd, &root, &x, &y, &w, &h, &border, &depth)
+        || !XTranslateCoordinates(display, (Window)hwnd, root, 0, 0, &sx, &sy, &child))
+        return 0;
+    int left = sx < 0 ? -sx : 0, top = sy < 0 ? -sy : 0;
+    int right = sx + (int)w > DisplayWidth(display, 0) ? DisplayWidth(display, 0) - sx : (int)w;
+    int bottom = sy + (int)h > DisplayHeight(display, 0) ? DisplayHeight(display, 0) - sy : (int)h;
+    if (right <= left || bottom <= top) return 0;
+    XImage *image = XGetImage(display, (Window)hwnd, left, top, right - left, bottom - top, AllPlanes, ZPixmap);
+    if (!image) return 0;
+    /* The X image's pixels are 0x00RRGGBB; the window is opaque. */
+    for (int row = 0; row < image->height && image->bits_per_pixel == 32; row++)
+        for (int col = 0; col < image->width; col++)
+            image->data[row * image->bytes_per_line + col * 4 + 3] = (char)0xFF;
+    status = GdipCreateBitmapFromScan0(image->width, image->height, image->bytes_per_line, 0x26200A,
+                                       image->data, &bitmap);
+    if (status == 0) {
+        GdipReleaseDC(hdc, hdc);
+        status = GdipDrawImageRectI(hdc, bitmap, left, top, image->width, image->height);
+        GdipGetDC(hdc, &dc);
+        GdipDisposeImage(bitmap);
+    }
+    XDestroyImage(image);
+    return status == 0;
+}
+
+/* Under Mono a window handle is its X window; its rectangle comes from the X server. */
 int GetWindowRect(HANDLE hwnd, RECT *rect)
 {
     Window root, child;
     int x, y;
     unsigned w, h, border, depth;
-    if (!display && (display = XOpenDisplay(NULL)) != NULL) XSetErrorHandler(ignore_error);
-    if (!display || !hwnd
+    if (!open_display() || !hwnd
         || !XGetGeometry(display, (Window)hwnd, &root, &x, &y, &w, &h, &border, &depth)
         || !XTranslateCoordinates(display, (Window)hwnd, root, 0, 0, &x, &y, &child))
         return 0;
