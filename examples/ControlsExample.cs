@@ -14,11 +14,11 @@ namespace DorlaTo.Examples
         public static void Run()
         {
             var form = new Form { Text = "controls", ClientSize = new Size(680, 420) };
-            var pager = new PageControl(false) { Location = new Point(10, 10), Total = 5, CurrentPage = 1 };
-            var status = new Label { Location = new Point(150, 14), AutoSize = true, Text = "page 1 of 5" };
+            var pager = new PageControl(false) { Location = new Point(10, 384), Total = 5, CurrentPage = 1 };
+            var status = new Label { Location = new Point(150, 388), AutoSize = true, Text = "page 1 of 5" };
             pager.PageChanged += (s, e) => status.Text = "page " + e.NewPageIndex + " of 5 (was " + e.OldPageIndex + ")";
-            var transfer = new FileTransfersBar { Location = new Point(10, 50), Size = new Size(200, 16), FileSize = 1200, TotalTransfersSize = 300 };
-            var items = new UcFlowLayoutPanel { Location = new Point(10, 80), Size = new Size(660, 330) };
+            var transfer = new FileTransfersBar { Location = new Point(10, 10), Size = new Size(200, 16), FileSize = 1200, TotalTransfersSize = 300 };
+            var items = new UcFlowLayoutPanel { Location = new Point(10, 40), Size = new Size(660, 330) };
             foreach (var name in new[] { "语文", "数学", "英语" })
             {
                 items.AddItem(new UcListItem { DataItem = name });
