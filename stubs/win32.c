@@ -91,21 +91,35 @@ long SendMessage(HANDLE hwnd, int msg, long wparam, long lparam)
     return 0;
 }
 
+/* Under Mono a window handle is its X window; its rectangle comes from the X server. */
+int GetWindowRect(HANDLE hwnd, RECT *rect)
+{
+    Window root, child;
+    int x, y;
+    unsigned w, h, border, depth;
+    if (!open_display() || !hwnd
+        || !XGetGeometry(display, (Window)hwnd, &root, &x, &y, &w, &h, &border, &depth)
+        || !XTranslateCoordinates(display, (Window)hwnd, root, 0, 0, &x, &y, &child))
+        return 0;
+    rect->left = x;
+    rect->top = y;
+    rect->right = x + (int)w;
+    rect->bottom = y + (int)h;
+    return 1;
+}
+
 /* Copies the part of the window that lies on the screen into the DC (a libgdiplus graphics, released
    for the draw and taken again after it, as in TransparentBlt). */
 int PrintWindow(HANDLE hwnd, HANDLE hdc, unsigned flags)
 {
-    Window root, child;
-    int x, y, sx, sy, status;
-    unsigned w, h, border, depth;
+    RECT rect;
+    int status;
     void *bitmap = NULL, *dc = NULL;
-    if (!hwnd || !hdc || !open_display()
-        || !XGetGeometry(display, (Window)hwnd, &root, &x, &y, &w, &h, &border, &depth)
-        || !XTranslateCoordinates(display, (Window)hwnd, root, 0, 0, &sx, &sy, &child))
-        return 0;
+    if (!hdc || !GetWindowRect(hwnd, &rect)) return 0;
+    int sx = rect.left, sy = rect.top, w = rect.right - rect.left, h = rect.bottom - rect.top;
     int left = sx < 0 ? -sx : 0, top = sy < 0 ? -sy : 0;
-    int right = sx + (int)w > DisplayWidth(display, 0) ? DisplayWidth(display, 0) - sx : (int)w;
-    int bottom = sy + (int)h > DisplayHeight(display, 0) ? DisplayHeight(display, 0) - sy : (int)h;
+    int right = sx + w > DisplayWidth(display, 0) ? DisplayWidth(display, 0) - sx : w;
+    int bottom = sy + h > DisplayHeight(display, 0) ? DisplayHeight(display, 0) - sy : h;
     if (right <= left || bottom <= top) return 0;
     XImage *image = XGetImage(display, (Window)hwnd, left, top, right - left, bottom - top, AllPlanes, ZPixmap);
     if (!image) return 0;
@@ -123,23 +137,6 @@ int PrintWindow(HANDLE hwnd, HANDLE hdc, unsigned flags)
     }
     XDestroyImage(image);
     return status == 0;
-}
-
-/* Under Mono a window handle is its X window; its rectangle comes from the X server. */
-int GetWindowRect(HANDLE hwnd, RECT *rect)
-{
-    Window root, child;
-    int x, y;
-    unsigned w, h, border, depth;
-    if (!open_display() || !hwnd
-        || !XGetGeometry(display, (Window)hwnd, &root, &x, &y, &w, &h, &border, &depth)
-        || !XTranslateCoordinates(display, (Window)hwnd, root, 0, 0, &x, &y, &child))
-        return 0;
-    rect->left = x;
-    rect->top = y;
-    rect->right = x + (int)w;
-    rect->bottom = y + (int)h;
-    return 1;
 }
 
 /* A memory DC is the graphics of a 1x1 bitmap of its own, so that Graphics.FromHdc accepts it. */
