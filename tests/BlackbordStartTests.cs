@@ -20,7 +20,7 @@ namespace DorlaTo.Tests
             {
                 frm.Show();
                 Ui.Pump();
-                Assert.Equal("新建板书一 (1/1)", Ui.Get<Label>(frm, "lblbordTile").Text);
+                Assert.Equal("新建板书一 (1/1)", Ui.Title(frm));
                 Assert.Equal(FormWindowState.Normal, frm.WindowState);
                 frm.Close();
             }

@@ -20,16 +20,6 @@ namespace DorlaTo.Tests
     /// </summary>
     public class BlackbordStorageTests
     {
-        private static TransPanel Page(Form frm)
-        {
-            return Ui.Get<TransPanel>(frm, "_currentpnl");
-        }
-
-        private static string Title(Form frm)
-        {
-            return Ui.Get<Label>(frm, "lblbordTile").Text;
-        }
-
         private static string DayFile(string user)
         {
             DateTime now = DateTime.Now;
@@ -55,15 +45,15 @@ namespace DorlaTo.Tests
         {
             using (var frm = Ui.StartBoard("store"))
             {
-                Ui.Drag(Page(frm), new Point(10, 10), new Point(40, 20));
+                Ui.Drag(Ui.Page(frm), new Point(10, 10), new Point(40, 20));
                 Ui.Call(frm, "pictureButtonEx6_Click", null, EventArgs.Empty);
                 Ui.WaitSlide(frm);
-                Ui.Drag(Page(frm), new Point(70, 70), new Point(90, 95));
+                Ui.Drag(Ui.Page(frm), new Point(70, 70), new Point(90, 95));
                 SaveAs(frm, "几何");
-                Assert.Equal("几何 (2/2)", Title(frm));
+                Assert.Equal("几何 (2/2)", Ui.Title(frm));
                 Assert.Equal("几何", Boards("store")[0].Attributes["name"].Value);
 
-                Ui.Drag(Page(frm), new Point(5, 5), new Point(9, 9));
+                Ui.Drag(Ui.Page(frm), new Point(5, 5), new Point(9, 9));
                 Ui.Call(frm, "_frmTool_SaveEvent", null, EventArgs.Empty);
                 Assert.Equal(1, Boards("store").Count);
                 Assert.Equal(2, Boards("store")[0].SelectNodes("page[@index='1']/Shape").Count);
@@ -71,7 +61,7 @@ namespace DorlaTo.Tests
                 // A stroke drawn on a page reached again by turning back is a change and is saved.
                 Ui.Call(frm, "pictureButtonEx5_Click", null, EventArgs.Empty);
                 Ui.WaitSlide(frm);
-                Ui.Drag(Page(frm), new Point(50, 50), new Point(60, 60));
+                Ui.Drag(Ui.Page(frm), new Point(50, 50), new Point(60, 60));
                 Ui.Call(frm, "ShapeStatue");
                 Assert.True(Ui.Get<BlackBordModel>(frm, "_currenModel").IsChange);
                 Ui.Call(frm, "_frmTool_SaveEvent", null, EventArgs.Empty);
@@ -96,7 +86,7 @@ namespace DorlaTo.Tests
         {
             using (var frm = Ui.StartBoard("list"))
             {
-                Ui.Drag(Page(frm), new Point(10, 10), new Point(40, 20));
+                Ui.Drag(Ui.Page(frm), new Point(10, 10), new Point(40, 20));
                 SaveAs(frm, "one");
                 Ui.Call(frm, "_frmTool_ListEvent", null, EventArgs.Empty);
                 var list = Ui.Get<FrmBordList>(frm, "_frmBordList");
@@ -106,14 +96,14 @@ namespace DorlaTo.Tests
                 Ui.Answer<MessageBoxForBb>(DialogResult.OK, f => Ui.TypeName(f, "two"));
                 Ui.Call(item, "pboxedit_Click", null, EventArgs.Empty);
                 Assert.Equal("two", Boards("list")[0].Attributes["name"].Value);
-                Assert.Equal("two (1/1)", Title(frm));
+                Assert.Equal("two (1/1)", Ui.Title(frm));
                 item = (UcbordListItem)list.pnlcontet.Controls[0];
 
                 // A new board from the list asks its name and is saved at once, listed first.
                 Ui.Answer<MessageBoxForBb>(DialogResult.OK, f => Ui.TypeName(f, "three"));
                 Ui.Call(list.Controls[0], "OnClick", EventArgs.Empty);
                 Ui.WaitSlide(frm);
-                Assert.Equal("three (1/1)", Title(frm));
+                Assert.Equal("three (1/1)", Ui.Title(frm));
                 Assert.Equal(2, Boards("list").Count);
 
                 Ui.Call(frm, "_frmTool_ListEvent", null, EventArgs.Empty);
@@ -125,7 +115,7 @@ namespace DorlaTo.Tests
                 Ui.Call(three, "pboxDelete_Click", null, EventArgs.Empty);
                 Ui.WaitSlide(frm);
                 Assert.Equal(1, Boards("list").Count);
-                Assert.Equal("新建板书一 (1/1)", Title(frm));
+                Assert.Equal("新建板书一 (1/1)", Ui.Title(frm));
                 Assert.Single(list.pnlcontet.Controls);
 
                 // The list closes when it loses activation.
@@ -148,7 +138,7 @@ namespace DorlaTo.Tests
                 {
                     big.SetLength(495L * 1024 * 1024);
                 }
-                Ui.Drag(Page(frm), new Point(10, 10), new Point(40, 20));
+                Ui.Drag(Ui.Page(frm), new Point(10, 10), new Point(40, 20));
                 var seen = Ui.Answer<MessageBoxDlg>(DialogResult.OK);
                 SaveAs(frm, "full");
                 Assert.Contains("空间不足", seen());
@@ -163,7 +153,7 @@ namespace DorlaTo.Tests
         {
             using (var frm = Ui.StartBoard("close"))
             {
-                Ui.Drag(Page(frm), new Point(10, 10), new Point(40, 20));
+                Ui.Drag(Ui.Page(frm), new Point(10, 10), new Point(40, 20));
                 var seen = Ui.Answer<MessageBoxForBb>(DialogResult.Cancel);
                 frm.Close();
                 Assert.Contains("当前板书内容已经改变,是否保存?", seen());
@@ -185,7 +175,7 @@ namespace DorlaTo.Tests
         {
             using (var frm = Ui.StartBoard("message"))
             {
-                Ui.Drag(Page(frm), new Point(10, 10), new Point(40, 20));
+                Ui.Drag(Ui.Page(frm), new Point(10, 10), new Point(40, 20));
                 Ui.Answer<MessageBoxForBb>(DialogResult.No);
                 var data = new FrmBlackbord.COPYDATASTRUCT { lpData = "关闭", cbData = 7 };
                 IntPtr ptr = Marshal.AllocHGlobal(Marshal.SizeOf(data));

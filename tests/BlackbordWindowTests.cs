@@ -35,7 +35,7 @@ namespace DorlaTo.Tests
         {
             using (var frm = Ui.StartBoard("window"))
             {
-                var page = Ui.Get<TransPanel>(frm, "_currentpnl");
+                var page = Ui.Page(frm);
                 Ui.Drag(page, new Point(20, 20), new Point(80, 20));
                 Ui.Call(frm, "btnsize_Click", null, EventArgs.Empty);
                 Assert.Equal(new Point(200, 190), Ui.Get<PictureButton>(frm, "pictureButtonEx6").Location);

@@ -41,6 +41,18 @@ namespace DorlaTo.Tests
             }
         }
 
+        /// <summary>The board's visible page.</summary>
+        public static DorlaTo.BlackBord.TransPanel Page(Form frm)
+        {
+            return Get<DorlaTo.BlackBord.TransPanel>(frm, "_currentpnl");
+        }
+
+        /// <summary>The board's title: its name and the page it shows.</summary>
+        public static string Title(Form frm)
+        {
+            return Get<Label>(frm, "lblbordTile").Text;
+        }
+
         /// <summary>
         /// Starts the board as Program.Main does for the user id, with that user's folder emptied
         /// and the data service made anew for it.
