@@ -317,6 +317,7 @@ namespace DorlaTo.Common.Controls
         /// </summary>
         protected override void OnSizeChanged(EventArgs e)
         {
+            base.OnSizeChanged(e);
             AdjustPos();
         }
 
