@@ -1716,6 +1716,7 @@ namespace DorlaTo.BlackBord
         }
         protected override void OnResize(EventArgs e)
         {
+            base.OnResize(e);
             // The region is rebuilt on every resize so the corners follow the new size.
             this.Region = null;
             SetWindowRegion();
