@@ -392,7 +392,7 @@ namespace DorlaTo.BlackBord
                 if (i == 0)
                     _temppanle = t;
                 _dicbordPageList.Add(i, t);
-                _temppanle.DrawLocalData(_temppanle.DrawObj.ListShape);
+                t.DrawLocalData(t.DrawObj.ListShape);
             }
         }
 
@@ -699,7 +699,7 @@ namespace DorlaTo.BlackBord
                     foreach (int k in _currenModel.Dicpagelist.Keys)
                     {
                         int index = k;
-                        _currenModel.DicpagelistOld.Add(index, _currenModel.Dicpagelist[index]);
+                        _currenModel.DicpagelistOld.Add(index, _currenModel.Dicpagelist[index].ToList());
                     }
                 }
                 else
@@ -1106,6 +1106,7 @@ namespace DorlaTo.BlackBord
             // the current board showing.
             if(NewPage(false))
             {
+                _currentPageIndex = 0;
                 SetPageBord(_mainpnl.Height);
                 isNext = true;
                 _MyTimerBlackbord.Enabled = true;
