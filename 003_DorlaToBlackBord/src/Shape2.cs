@@ -15,6 +15,8 @@ namespace DorlaTo.BlackBord
         public override void DrawShape(System.Drawing.Graphics g, System.Drawing.Graphics memGrap)
         {
             Pen pen = null;
+            if (_points.Count < 2)
+                return;
             // Short paths draw every point; once the count reaches neededDrawpcount, only the
             // points in neededDrawp are drawn. DrawLines needs at least two points.
             if (_points.Count < neededDrawpcount)
