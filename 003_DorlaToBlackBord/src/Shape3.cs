@@ -16,6 +16,8 @@ namespace DorlaTo.BlackBord
             // neededDrawp is drawn.
             if (_points.Count < neededDrawpcount)
             {
+                if (_points.Count < 2)
+                    return;
                 // Order matters: the widest line goes first and each narrower one is painted over
                 // it. With Width 10 the layers are 10, 6 and 4 pixels wide.
                 pen = new Pen(System.Drawing.ColorTranslator.FromHtml("#00c6ff"), base.Width);
