@@ -17,6 +17,8 @@ namespace DorlaTo.BlackBord
             // from neededDrawp instead.
             if (_points.Count < neededDrawpcount)
             {
+                if (_points.Count < 2)
+                    return;
                 // Widest pen first so the narrower lines land on top. With Width 10 the layers are
                 // 10, 6 and 4 pixels wide.
                 pen = new Pen(System.Drawing.ColorTranslator.FromHtml("#00eaff"), base.Width);
