@@ -172,14 +172,14 @@ namespace DorlaTo.BlackBord.views
             this.panel1.Controls.Add(this.btnpen);
             this.panel1.Location = new System.Drawing.Point(0, 4);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(550, 100);
+            this.panel1.Size = new System.Drawing.Size(600, 100);
             this.panel1.TabIndex = 14;
             // 
             // FrmTool
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(550, 100);
+            this.ClientSize = new System.Drawing.Size(600, 100);
             this.Controls.Add(this.panel1);
             this.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
