@@ -660,6 +660,8 @@ namespace DorlaTo.BlackBord
         /// </summary>
         public override void DrawShape(Graphics g,Graphics memGrap)
         {
+            if (_points.Count < 2)
+                return;
             using (Pen p = new Pen(Color.Black, Width))
             {
                 p.DashStyle = DashStyle.DashDot;
@@ -690,6 +692,8 @@ namespace DorlaTo.BlackBord
     {
         public override void DrawShape(Graphics g, Graphics memGrap)
         {
+            if (_points.Count < 2)
+                return;
             using (Pen p = new Pen(Color, Width))
             {
                 p.DashStyle = DashStyle.DashDot;
