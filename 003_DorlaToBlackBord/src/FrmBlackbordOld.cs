@@ -1642,6 +1642,7 @@ namespace DorlaTo.BlackBord
         }
         protected override void OnResize(EventArgs e)
         {
+            base.OnResize(e);
             this.Region = null;
             SetWindowRegion();
         }
