@@ -31,6 +31,25 @@ namespace DorlaTo.Tests
         }
 
         [Fact]
+        public void EveryLineBrushBeginsAStrokeAtItsFirstPoint()
+        {
+            using (var screen = new Bitmap(50, 50))
+            using (var memory = new Bitmap(50, 50))
+            using (var g = Graphics.FromImage(screen))
+            using (var m = Graphics.FromImage(memory))
+            {
+                foreach (var shape in new Shape[] { new Shape2(), new Shape3(), new Shape4(), new Shape8(), new Shape9() })
+                {
+                    shape.Width = 10;
+                    shape.AddPoint(new Point(5, 25));
+                    shape.PaintBegin(g, m);
+                    shape.Painting(g, m, new Point(45, 25));
+                    Assert.True(shape.IsDrawing);
+                }
+            }
+        }
+
+        [Fact]
         public void AGrowingStrokeDrawsOnlyItsLastPoints()
         {
             var shape = new Shape2();
