@@ -691,9 +691,8 @@ namespace DorlaTo.BlackBord
                     // After a save, DicpagelistOld holds the same page lists as Dicpagelist, as
                     // references rather than copies. Choosing No later restores from this
                     // snapshot.
-                    foreach (int p in _currenModel.Dicpagelist.Keys)
+                    foreach (int page in _currenModel.Dicpagelist.Keys)
                     {
-                        int page = p;
                         _currenModel.DicpagelistOld.Add(page, _currenModel.Dicpagelist[page]);
                     }
                 }
@@ -707,16 +706,14 @@ namespace DorlaTo.BlackBord
                     {
                         foreach (int key in _dicbordPageList.Keys)
                         {
-                            int nkey = key;
-                            if (_currenModel.DicpagelistOld.ContainsKey(nkey))
+                            if (_currenModel.DicpagelistOld.ContainsKey(key))
                             {
                             }
                         }
                         _currenModel.Dicpagelist.Clear();
-                        foreach (int n in _currenModel.DicpagelistOld.Keys)
+                        foreach (int key in _currenModel.DicpagelistOld.Keys)
                         {
-                            int nkey = n;
-                            _currenModel.Dicpagelist.Add(nkey, _currenModel.DicpagelistOld[nkey]);
+                            _currenModel.Dicpagelist.Add(key, _currenModel.DicpagelistOld[key]);
                         }
                     }
 
@@ -774,14 +771,12 @@ namespace DorlaTo.BlackBord
             List<Shape> shpLst = new List<Shape>();
             foreach (var shape in pnl.DrawObj.ListShape)
             {
-                Shape _shape = shape;
-                Shape _n = _shape.Clone();
-                foreach (var point in _shape._points)
+                Shape clone = shape.Clone();
+                foreach (var point in shape._points)
                 {
-                    Point _point = point;
-                    _n._points.Add(_point);
+                    clone._points.Add(point);
                 }
-                shpLst.Add(_n);
+                shpLst.Add(clone);
             }
 
             ClearNoSaveContent(pnl);
@@ -790,14 +785,12 @@ namespace DorlaTo.BlackBord
             pnl.DrawObj.ListShape.Clear();
             foreach (var shape in shpLst)
             {
-                Shape _shape = shape;
-                Shape _n = _shape.Clone();
-                foreach (var point in _shape._points)
+                Shape clone = shape.Clone();
+                foreach (var point in shape._points)
                 {
-                    Point _point = point;
-                    _n._points.Add(_point);
+                    clone._points.Add(point);
                 }
-                pnl.DrawObj.ListShape.Add(_n);
+                pnl.DrawObj.ListShape.Add(clone);
             }
             shpLst.Clear(); shpLst = null;
             // The size buttons that btnsize_Click disabled are turned back on only once a redraw
@@ -2002,9 +1995,8 @@ namespace DorlaTo.BlackBord
         {
             List<Shape> list = new List<Shape>();
             //记录当前点
-            foreach (Shape item in _currentpnl.DrawObj.ListShape)
+            foreach (Shape oldShape in _currentpnl.DrawObj.ListShape)
             {
-                Shape oldShape = item;
                 //直接使用_points属性会导致索引异常
                 Shape nShape = new Shape0();
                 nShape.Width = oldShape.Width;
@@ -2021,8 +2013,7 @@ namespace DorlaTo.BlackBord
             foreach (var item in _dicbordPageList[_currentPageIndex])
             {
                 //手动清除被索引的指针
-                Shape shape = item;
-                shape.Dispose();
+                item.Dispose();
             }
             _dicbordPageList.Remove(_currentPageIndex);
             _dicbordPageList.Add(_currentPageIndex, list);
