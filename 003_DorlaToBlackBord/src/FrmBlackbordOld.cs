@@ -518,8 +518,7 @@ namespace DorlaTo.BlackBord
             _currentCountPgae=_currenModel.Dicpagelist.Count;
             foreach(int k in _currenModel.Dicpagelist.Keys)
             {
-                int index1 = k;
-                _currentCountShape += _currenModel.Dicpagelist[index1].Count;
+                _currentCountShape += _currenModel.Dicpagelist[k].Count;
             }
             return tran;
         }
@@ -630,9 +629,8 @@ namespace DorlaTo.BlackBord
             else
             {
                 //所有的笔画数
-                foreach (int k in _currenModel.Dicpagelist.Keys)
+                foreach (int index in _currenModel.Dicpagelist.Keys)
                 {
-                    int index = k;
                     counts += _currenModel.Dicpagelist[index].Count;
                 }
                 //当前加载的笔画数
@@ -696,9 +694,8 @@ namespace DorlaTo.BlackBord
                     }
                     //新增这个页数且添加内容
                     _currenModel.DicpagelistOld.Clear();
-                    foreach (int k in _currenModel.Dicpagelist.Keys)
+                    foreach (int index in _currenModel.Dicpagelist.Keys)
                     {
-                        int index = k;
                         _currenModel.DicpagelistOld.Add(index, _currenModel.Dicpagelist[index].ToList());
                     }
                 }
@@ -711,9 +708,8 @@ namespace DorlaTo.BlackBord
                     if (_currenModel.DicpagelistOld.Count > 0)
                     {
                         //恢复到上一个状态
-                        foreach (int k in _dicbordPageList.Keys)
+                        foreach (int index in _dicbordPageList.Keys)
                         {
-                            int index = k;
                             if (_currenModel.DicpagelistOld.ContainsKey(index))
                             {
                                 //重新画当前页
@@ -722,18 +718,16 @@ namespace DorlaTo.BlackBord
                             }
                         }
                         _currenModel.Dicpagelist.Clear();
-                        foreach(int k in _currenModel.DicpagelistOld.Keys)
+                        foreach(int index in _currenModel.DicpagelistOld.Keys)
                         {
-                            int index = k;
                             _currenModel.Dicpagelist.Add(index, _currenModel.DicpagelistOld[index]);
                         }
                     }
                 }
                 //重置
                 int counts = 0;
-                foreach (int k in _currenModel.Dicpagelist.Keys)
+                foreach (int index in _currenModel.Dicpagelist.Keys)
                 {
-                    int index = k;
                     counts += _currenModel.Dicpagelist[index].Count;
                 }
                 //更改页数量
@@ -765,11 +759,9 @@ namespace DorlaTo.BlackBord
             List<Shape> _listShape = new List<Shape>();
             foreach (Shape item in _currentpnl.DrawObj.ListShape)
             {
-                Shape _shape = item;
-                Shape _curShape = _shape.Clone();
-                foreach (Point pf in _shape._points)
+                Shape _curShape = item.Clone();
+                foreach (Point p in item._points)
                 {
-                    Point p = pf;
                     _curShape._points.Add(p);
                 }
                 _listShape.Add(_curShape);
@@ -779,11 +771,9 @@ namespace DorlaTo.BlackBord
             _currentpnl.DrawObj.ListShape.Clear();
             foreach (Shape item in _listShape)
             {
-                Shape _shape = item;
-                Shape _curShape = _shape.Clone();
-                foreach (Point pf in _shape._points)
+                Shape _curShape = item.Clone();
+                foreach (Point p in item._points)
                 {
-                    Point p = pf;
                     _curShape._points.Add(p);
                 }
                 _currentpnl.DrawObj.ListShape.Add(_curShape);
@@ -959,9 +949,8 @@ namespace DorlaTo.BlackBord
                 // The baseline comes from the loaded board, so later edits are compared against
                 // what was stored.
                 _currentCountPgae = _currenModel.Dicpagelist.Count;
-                foreach (int k in _currenModel.Dicpagelist.Keys)
+                foreach (int index in _currenModel.Dicpagelist.Keys)
                 {
-                    int index = k;
                     _currentCountShape += _currenModel.Dicpagelist[index].Count;
                 }
                 isNext = true;
