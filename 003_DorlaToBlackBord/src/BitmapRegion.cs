@@ -65,7 +65,6 @@ namespace DorlaTo.BlackBord
                     {
                         colOpaquePixel = col;
                         int colNext = col;
-                        colNext = colOpaquePixel;
                         for (; colNext < bitmap.Width; colNext++)
                             if (bitmap.GetPixel(colNext, row) == colorTransparent)
                             {
