@@ -2043,13 +2043,13 @@ namespace DorlaTo.BlackBord
                 {
                     if (this.MaximizeBox)
                     {
-                        cp.Style |= 0x00010000;
+                        cp.Style |= (int)WindowStyle.WS_MAXIMIZEBOX;
                     }
                     if (this.MinimizeBox)
                     {
-                        cp.Style |= 0x00020000;
+                        cp.Style |= (int)WindowStyle.WS_MINIMIZEBOX;
                     }
-                    cp.ClassStyle |= 0x00020000;
+                    cp.ClassStyle |= (int)ClassStyle.CS_DropSHADOW;
                 }
 
                 return cp;

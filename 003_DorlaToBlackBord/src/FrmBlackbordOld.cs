@@ -1886,13 +1886,13 @@ namespace DorlaTo.BlackBord
                 {
                     if (MaximizeBox)
                     {
-                        cp.Style |= 0X00010000;
+                        cp.Style |= (int)WindowStyle.WS_MAXIMIZEBOX;
                     }
                     if (MinimizeBox)
                     {
-                        cp.Style |= 0X00020000;
+                        cp.Style |= (int)WindowStyle.WS_MINIMIZEBOX;
                     }
-                    cp.ClassStyle |= 0X00020000;
+                    cp.ClassStyle |= (int)ClassStyle.CS_DropSHADOW;
                 }
                 return cp;
             }
