@@ -328,8 +328,7 @@ namespace DorlaTo.BlackBord
             {
                 oldPanle = new TransPanel();
                 oldPanle.Location = new Point(0, _mainpnl.Height + 15);
-                oldPanle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-                    | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+                oldPanle.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
                 oldPanle.Size = new Size(_mainpnl.Width, _mainpnl.Height);
                 _mainpnl.Controls.Add(oldPanle);
                 foreach (var p in _currenModel.Dicpagelist[index])
@@ -437,8 +436,7 @@ namespace DorlaTo.BlackBord
             panle.Location = new Point(0, y);
             panle.Size = new Size(_mainpnl.Width, _mainpnl.Height);
             _mainpnl.Controls.Add(panle);
-            panle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-                    | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+            panle.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             panle.DrawObj.CurrentShape = new Shape0();
             panle.DrawObj.CurrentShape.Color = Color.LightGray;
             panle.DrawObj.CurrentShape.ID = Guid.NewGuid().ToString().ToLower().Replace("-", "");
