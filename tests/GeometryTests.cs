@@ -1,8 +1,10 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using DorlaTo.Common.Controls;
+using DorlaTo.Common.Res;
 using DorlaTo.Teach.JiHeZuoTu;
 using DorlaTo.Teach.JiHeZuoTu.Utility;
 using Xunit;
@@ -10,8 +12,8 @@ using Xunit;
 namespace DorlaTo.Tests
 {
     /// <summary>
-    /// Part 001: FrmBaseMinMax, the geometry editor FormEdit as its host shows it, and
-    /// PreviewControl.
+    /// Part 001: ImageResource, FrmBaseMinMax, the geometry editor FormEdit as its host shows it,
+    /// and PreviewControl.
     /// </summary>
     public class GeometryTests
     {
@@ -31,6 +33,26 @@ namespace DorlaTo.Tests
             editor.Show();
             Ui.Pump();
             return editor;
+        }
+
+        [Fact]
+        public void AnImageListHoldsTheFolderPicturesButNotItsFlashFiles()
+        {
+            Ui.UseBinAsBase();
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "img", "belrotro");
+            Directory.CreateDirectory(dir);
+            try
+            {
+                foreach (string name in new[] { "logo_about", "logo_student", "logo_teacher", "sbj", "tbiao", "tbj" })
+                    using (var bmp = new Bitmap(48, 32)) bmp.Save(Path.Combine(dir, name + ".png"), ImageFormat.Png);
+                File.WriteAllText(Path.Combine(dir, "twelcome.swf"), "FWS");
+                File.WriteAllText(Path.Combine(dir, "welcome.swf"), "FWS");
+                using (var list = ImageResource.belrotro) Assert.Equal(6, list.Images.Count);
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]

@@ -24,7 +24,7 @@ namespace DorlaTo.Common.Res
         public static Bitmap core_login_wrong { get { return FromFile(GetImagesPath(@"core\login\wrong.png")); } }
 
         /// <summary>
-        /// Builds the login image list. Every read creates a new ImageList and reloads all 32
+        /// Builds the login image list. Every read creates a new ImageList and reloads all 30
         /// images, so callers should keep the returned list rather than read this property again
         /// and again.
         /// </summary>
@@ -34,10 +34,10 @@ namespace DorlaTo.Common.Res
             {
                 ImageList core_login = new ImageList();
                 // The position in this array is the index in the list. For example, core_login_bj
-                // is 0, core_login_right is 24 and core_login_wrong is 31. Inserting or removing
+                // is 0, core_login_right is 22 and core_login_wrong is 29. Inserting or removing
                 // an entry shifts every later index, so code that picks images by number must be
                 // changed at the same time.
-                core_login.Images.AddRange(new Image[] { core_login_bj, core_login_bj1, core_login_close_down, core_login_close_over, core_login_close_up, core_login_cmb_close_down, core_login_cmb_close_up, core_login_cmb_drop_down, core_login_cmb_drop_over, core_login_cmb_drop_up, core_login_dropdown, core_login_loading, core_login_loading1, core_login_login_down, core_login_login_over, core_login_login_up, core_login_min_down, core_login_min_over, core_login_min_up, core_login_password, core_login_password_text, core_login_people_0, core_login_people_1, core_login_progressBar, core_login_right, core_login_submit_disable, core_login_submit_down, core_login_submit_over, core_login_submit_up, core_login_username, core_login_warn, core_login_wrong });
+                core_login.Images.AddRange(new Image[] { core_login_bj, core_login_bj1, core_login_close_down, core_login_close_over, core_login_close_up, core_login_cmb_close_down, core_login_cmb_close_up, core_login_cmb_drop_down, core_login_cmb_drop_over, core_login_cmb_drop_up, core_login_dropdown, core_login_login_down, core_login_login_over, core_login_login_up, core_login_min_down, core_login_min_over, core_login_min_up, core_login_password, core_login_password_text, core_login_people_0, core_login_people_1, core_login_progressBar, core_login_right, core_login_submit_disable, core_login_submit_down, core_login_submit_over, core_login_submit_up, core_login_username, core_login_warn, core_login_wrong });
                 return core_login;
             }
         }
@@ -112,7 +112,7 @@ namespace DorlaTo.Common.Res
         public static Bitmap core_main_tool_yksc_up { get { return FromFile(GetImagesPath(@"core\main\tool\yksc_up.png")); } }
 
         /// <summary>
-        /// Builds the toolbar image list with 30 entries. A new list and new loads are made on
+        /// Builds the toolbar image list with 29 entries. A new list and new loads are made on
         /// every read.
         /// </summary>
         public static ImageList core_main_tool
@@ -120,10 +120,10 @@ namespace DorlaTo.Common.Res
             get
             {
                 ImageList core_main_tool = new ImageList();
-                // The index follows the array order. fgx is 0, each four-state group takes the
-                // next four slots, and core_main_tool_Thumbs sits at 13. So wdzf starts at 14,
-                // xxkj at 18, xxzc at 22 and yksc at 26, ending at 29.
-                core_main_tool.Images.AddRange(new Image[] { core_main_tool_fgx, core_main_tool_flkt_down, core_main_tool_flkt_over, core_main_tool_flkt_selected, core_main_tool_flkt_up, core_main_tool_gjx_down, core_main_tool_gjx_over, core_main_tool_gjx_selected, core_main_tool_gjx_up, core_main_tool_sy_down, core_main_tool_sy_over, core_main_tool_sy_selected, core_main_tool_sy_up, core_main_tool_Thumbs, core_main_tool_wdzf_down, core_main_tool_wdzf_over, core_main_tool_wdzf_selected, core_main_tool_wdzf_up, core_main_tool_xxkj_down, core_main_tool_xxkj_over, core_main_tool_xxkj_selected, core_main_tool_xxkj_up, core_main_tool_xxzc_down, core_main_tool_xxzc_over, core_main_tool_xxzc_selected, core_main_tool_xxzc_up, core_main_tool_yksc_down, core_main_tool_yksc_over, core_main_tool_yksc_selected, core_main_tool_yksc_up });
+                // The index follows the array order. fgx is 0 and each four-state group takes the
+                // next four slots, so wdzf starts at 13, xxkj at 17, xxzc at 21 and yksc at 25,
+                // ending at 28.
+                core_main_tool.Images.AddRange(new Image[] { core_main_tool_fgx, core_main_tool_flkt_down, core_main_tool_flkt_over, core_main_tool_flkt_selected, core_main_tool_flkt_up, core_main_tool_gjx_down, core_main_tool_gjx_over, core_main_tool_gjx_selected, core_main_tool_gjx_up, core_main_tool_sy_down, core_main_tool_sy_over, core_main_tool_sy_selected, core_main_tool_sy_up, core_main_tool_wdzf_down, core_main_tool_wdzf_over, core_main_tool_wdzf_selected, core_main_tool_wdzf_up, core_main_tool_xxkj_down, core_main_tool_xxkj_over, core_main_tool_xxkj_selected, core_main_tool_xxkj_up, core_main_tool_xxzc_down, core_main_tool_xxzc_over, core_main_tool_xxzc_selected, core_main_tool_xxzc_up, core_main_tool_yksc_down, core_main_tool_yksc_over, core_main_tool_yksc_selected, core_main_tool_yksc_up });
                 return core_main_tool;
             }
         }
@@ -199,8 +199,8 @@ namespace DorlaTo.Common.Res
         public static Bitmap core_main_sz_over { get { return FromFile(GetImagesPath(@"core\main\sz_over.png")); } }
         public static Bitmap core_main_sz_up { get { return FromFile(GetImagesPath(@"core\main\sz_up.png")); } }
         /// <summary>
-        /// Like the toolbar entry, this loads a .db file through FromFile and is also part of the
-        /// core_main list below.
+        /// Like the toolbar entry, this loads a .db file through FromFile. A thumbnail cache is no
+        /// picture, so the core_main list below leaves it out.
         /// </summary>
         public static Bitmap core_main_Thumbs { get { return FromFile(GetImagesPath(@"core\main\Thumbs.db")); } }
         public static Bitmap core_main_tool_grain { get { return FromFile(GetImagesPath(@"core\main\tool_grain.png")); } }
@@ -217,7 +217,7 @@ namespace DorlaTo.Common.Res
         public static Bitmap core_main_wrong_up { get { return FromFile(GetImagesPath(@"core\main\wrong_up.png")); } }
 
         /// <summary>
-        /// Builds the main window image list. At 76 entries it is the largest, so every read of
+        /// Builds the main window image list. At 75 entries it is the largest, so every read of
         /// this property reloads all of those files.
         /// </summary>
         public static ImageList core_main
@@ -228,7 +228,7 @@ namespace DorlaTo.Common.Res
                 // The order here follows the Bitmap properties above, so core_main_account_over is
                 // 0. Adding a property in the middle of the block and in the middle of this array
                 // moves the index of every entry after it.
-                core_main.Images.AddRange(new Image[] { core_main_account_over, core_main_account_selected, core_main_account_up, core_main_class_down, core_main_class_over, core_main_class_up, core_main_close_down, core_main_close_over, core_main_close_up, core_main_cloud_bg, core_main_corlor_down, core_main_corlor_over, core_main_corlor_up, core_main_ditu, core_main_download, core_main_download_over, core_main_download_selected, core_main_download_up, core_main_feedback_over, core_main_feedback_selected, core_main_feedback_up, core_main_homework_down, core_main_homework_over, core_main_homework_up, core_main_learn_down, core_main_learn_over, core_main_learn_up, core_main_lesson_down, core_main_lesson_over, core_main_lesson_up, core_main_loading, core_main_lod_down, core_main_lod_over, core_main_lod_up, core_main_logo, core_main_mail, core_main_max_down, core_main_max_over, core_main_max_up, core_main_message_over, core_main_message_selected, core_main_message_up, core_main_min_down, core_main_min_over, core_main_min_up, core_main_more_down, core_main_more_over, core_main_more_up, core_main_net, core_main_networking, core_main_networking_wrong, core_main_normal_down, core_main_normal_over, core_main_normal_up, core_main_score_down, core_main_score_over, core_main_score_up, core_main_shop_down, core_main_shop_over, core_main_shop_up, core_main_sz_down, core_main_sz_over, core_main_sz_up, core_main_Thumbs, core_main_tool_grain, core_main_tool_left, core_main_tool_mid, core_main_tool_over, core_main_tool_right, core_main_tool_selected, core_main_tool_up, core_main_user, core_main_version, core_main_wrong_down, core_main_wrong_over, core_main_wrong_up });
+                core_main.Images.AddRange(new Image[] { core_main_account_over, core_main_account_selected, core_main_account_up, core_main_class_down, core_main_class_over, core_main_class_up, core_main_close_down, core_main_close_over, core_main_close_up, core_main_cloud_bg, core_main_corlor_down, core_main_corlor_over, core_main_corlor_up, core_main_ditu, core_main_download, core_main_download_over, core_main_download_selected, core_main_download_up, core_main_feedback_over, core_main_feedback_selected, core_main_feedback_up, core_main_homework_down, core_main_homework_over, core_main_homework_up, core_main_learn_down, core_main_learn_over, core_main_learn_up, core_main_lesson_down, core_main_lesson_over, core_main_lesson_up, core_main_loading, core_main_lod_down, core_main_lod_over, core_main_lod_up, core_main_logo, core_main_mail, core_main_max_down, core_main_max_over, core_main_max_up, core_main_message_over, core_main_message_selected, core_main_message_up, core_main_min_down, core_main_min_over, core_main_min_up, core_main_more_down, core_main_more_over, core_main_more_up, core_main_net, core_main_networking, core_main_networking_wrong, core_main_normal_down, core_main_normal_over, core_main_normal_up, core_main_score_down, core_main_score_over, core_main_score_up, core_main_shop_down, core_main_shop_over, core_main_shop_up, core_main_sz_down, core_main_sz_over, core_main_sz_up, core_main_tool_grain, core_main_tool_left, core_main_tool_mid, core_main_tool_over, core_main_tool_right, core_main_tool_selected, core_main_tool_up, core_main_user, core_main_version, core_main_wrong_down, core_main_wrong_over, core_main_wrong_up });
                 return core_main;
             }
         }

@@ -383,8 +383,8 @@ namespace DorlaTo.Common.Res
             get { return FromFile(GetImagesPath("Gardetro\\vb.png")); }
         }
         /// <summary>
-        /// This list has 11 entries in written order, from Gardetro_logo_about at index 0 to
-        /// Gardetro_vb at index 10. It follows the same rules as the other lists: a new list on each
+        /// This list has 9 entries in written order, from Gardetro_logo_about at index 0 to
+        /// Gardetro_vb at index 8. It follows the same rules as the other lists: a new list on each
         /// read, owned by the caller.
         /// </summary>
         public static ImageList Gardetro
@@ -393,7 +393,7 @@ namespace DorlaTo.Common.Res
             {
                 ImageList images = new ImageList();
                 images.Images.AddRange(new Image[] {
-                   Gardetro_logo_about,Gardetro_logo_management,Gardetro_logo_student,Gardetro_logo_teacher,Gardetro_Mbg,Gardetro_Sbg,Gardetro_swelcome,Gardetro_Tbg,Gardetro_tbiao,Gardetro_twelcome,Gardetro_vb, });
+                   Gardetro_logo_about,Gardetro_logo_management,Gardetro_logo_student,Gardetro_logo_teacher,Gardetro_Mbg,Gardetro_Sbg,Gardetro_Tbg,Gardetro_tbiao,Gardetro_vb, });
                 return images;
             }
         }
@@ -430,7 +430,7 @@ namespace DorlaTo.Common.Res
             get { return FromFile(GetImagesPath("belrotro\\welcome.swf")); }
         }
         /// <summary>
-        /// This list has 8 entries, and belrotro has no logo_management picture. The same index
+        /// This list has 6 entries, and belrotro has no logo_management picture. The same index
         /// therefore means different pictures in the two branded lists: index 1 is logo_management
         /// in the Gardetro list but logo_student here.
         /// </summary>
@@ -440,7 +440,7 @@ namespace DorlaTo.Common.Res
             {
                 ImageList images = new ImageList();
                 images.Images.AddRange(new Image[] {
-                   belrotro_logo_about,belrotro_logo_student,belrotro_logo_teacher,belrotro_sbj,belrotro_tbiao,belrotro_tbj,belrotro_twelcome,belrotro_welcome, });
+                   belrotro_logo_about,belrotro_logo_student,belrotro_logo_teacher,belrotro_sbj,belrotro_tbiao,belrotro_tbj, });
                 return images;
             }
         }
