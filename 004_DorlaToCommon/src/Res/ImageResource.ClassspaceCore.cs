@@ -307,7 +307,6 @@ namespace DorlaTo.Common.Res
 					core_login_cmb_drop_down,
 					core_login_cmb_drop_over,
 					core_login_cmb_drop_up,
-					core_login_loading,
 					core_login_min_down,
 					core_login_min_over,
 					core_login_min_up,
@@ -383,7 +382,6 @@ namespace DorlaTo.Common.Res
 					core_main_tool_sy_over,
 					core_main_tool_sy_selected,
 					core_main_tool_sy_up,
-					core_main_tool_Thumbs,
 					core_main_tool_wdzf_down,
 					core_main_tool_wdzf_over,
 					core_main_tool_wdzf_selected,
@@ -449,8 +447,7 @@ namespace DorlaTo.Common.Res
 					core_main_rightcorner,
 					core_main_sz_down,
 					core_main_sz_over,
-					core_main_sz_up,
-					core_main_Thumbs
+					core_main_sz_up
 				});
                 return imageList;
             }

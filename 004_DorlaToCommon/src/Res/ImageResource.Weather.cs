@@ -531,7 +531,7 @@ namespace DorlaTo.Common.Res
             get
             {
                 ImageList list = new ImageList();
-                list.Images.AddRange(new Image[]{ImageResource.readme});
+                list.Images.AddRange(new Image[]{});
                 return list;
             }
         }
